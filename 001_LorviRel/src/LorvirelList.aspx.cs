@@ -9,6 +9,7 @@ namespace LorviRel
     {
         protected System.Web.UI.HtmlControls.HtmlForm form1;
         protected System.Web.UI.WebControls.Repeater rptList;
+        protected LorviRel.Common.Pager Pager1;
 
         LorviRel.BLL.UserList bll = new LorviRel.BLL.UserList();
         LorviRel.Model.UserList model = new LorviRel.Model.UserList();

@@ -1,0 +1,1 @@
+create table if not exists UserList (Id integer primary key, UserName text not null);

@@ -1,0 +1,9 @@
+namespace LorviRel.Model
+{
+	/// <summary>
+	/// 查询条件
+	/// </summary>
+	public class UserList
+	{
+	}
+}
