@@ -1,7 +1,7 @@
 #!/bin/bash
 # Builds, resets the database to user1..user25, starts the site and drives it with curl.
 cd "$(dirname "$0")/.." && dotnet build -nologo -v q || exit 1
-db=001_LorviRel/App_Data/LorviRel.db
+db=LorviRel/App_Data/LorviRel.db
 rm -f $db; sqlite3 $db "$(cat ${db%/*}/UserList.sql) with recursive n(i) as (select 1 union all select i+1 from n where i<25)
 	insert into UserList (UserName) select 'user'||i from n" || exit 1
 setsid ./start.sh > /tmp/lorvirel.log 2>&1 & trap "kill -- -$!" EXIT
