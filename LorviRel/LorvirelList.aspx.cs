@@ -20,13 +20,13 @@ namespace LorviRel
                 // A first visit always starts on the first page; postbacks keep the pager's
                 // current index.
                 Pager1.PageIndex = 0;
-                BindDaSource();
+                BindDataSource();
             }
         }
         /// <summary>
         /// 绑定数据
         /// </summary>
-        private void BindDaSource()
+        private void BindDataSource()
         {
             Pager1.PageSize = 10;
             // GetSearch gets a one-based page number while the pager counts from zero, so pager
@@ -47,7 +47,7 @@ namespace LorviRel
         protected void Pager1_PageIndexChanging(object sender, LorviRel.Common.Pager.NumericaArgs e)
         {
             Pager1.PageIndex = e.NewPageIndex; //将获取的页面数赋值
-            BindDaSource(); //查询，并从数据库中取得当前页记录
+            BindDataSource(); //查询，并从数据库中取得当前页记录
         }
     }
 }
