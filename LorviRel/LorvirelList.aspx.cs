@@ -31,12 +31,12 @@ namespace LorviRel
             Pager1.PageSize = 10;
             // GetSearch gets a one-based page number while the pager counts from zero, so pager
             // page 0 asks for page 1.
-            LorviRel.Common.LorviRels PP = bll.GetSearch(model, Pager1.PageIndex + 1, Pager1.PageSize);
-            rptList.DataSource = PP.Ds;
+            LorviRel.Common.LorviRels result = bll.GetSearch(model, Pager1.PageIndex + 1, Pager1.PageSize);
+            rptList.DataSource = result.Ds;
             rptList.DataBind();
             // The record count is set after each query so the pager can work out its page total,
             // e.g. 95 rows at 10 per page give 10 pages.
-            Pager1.RecordCount = PP.RecordCount;
+            Pager1.RecordCount = result.RecordCount;
         }
 
         /// <summary>
