@@ -44,7 +44,7 @@ namespace LorviRel
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        protected void Pager1_PageIndexChanging(object sender, LorviRel.Common.Pager.NumericaArgs e)
+        protected void Pager1_PageIndexChanging(object sender, LorviRel.Common.Pager.PageIndexChangingArgs e)
         {
             Pager1.PageIndex = e.NewPageIndex; //将获取的页面数赋值
             BindDataSource(); //查询，并从数据库中取得当前页记录

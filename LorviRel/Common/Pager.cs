@@ -8,12 +8,12 @@ namespace LorviRel.Common
 	/// </summary>
 	public class Pager : CompositeControl
 	{
-		public class NumericaArgs : EventArgs
+		public class PageIndexChangingArgs : EventArgs
 		{
 			public int NewPageIndex { get; set; }
 		}
 
-		public event EventHandler<NumericaArgs> PageIndexChanging;
+		public event EventHandler<PageIndexChangingArgs> PageIndexChanging;
 
 		TextBox txtPage = new TextBox { ID = "txtPage" };
 
@@ -36,7 +36,7 @@ namespace LorviRel.Common
 				// 只接受 1 到总页数的页码，否则不翻页
 				int page;
 				if (int.TryParse(txtPage.Text, out page) && page >= 1 && page <= PageCount)
-					PageIndexChanging?.Invoke(this, new NumericaArgs { NewPageIndex = page - 1 });
+					PageIndexChanging?.Invoke(this, new PageIndexChangingArgs { NewPageIndex = page - 1 });
 			};
 			Controls.Add(txtPage);
 			Controls.Add(btnGo);
