@@ -14,9 +14,9 @@ ok() { grep -qz "$2" <<< "$page" && [ "$(grep -o '>user[0-9]*' <<< "$page" | sed
 f() { sed -n "s/.*id=\"$1\" value=\"\([^\"]*\)\".*/\1/p" <<< "$page"; }
 go() { p='ctl00$MainContent$Pager1$'; page=$(curl -s $url --data-urlencode __VIEWSTATE="$(f __VIEWSTATE)" \
 	--data-urlencode __EVENTVALIDATION="$(f __EVENTVALIDATION)" --data-urlencode ${p}txtPage=$1 --data-urlencode ${p}btnGo=确定); }
-page=$(curl -s $url); ok "job 1: first visit" "共25条 第1/3页" "user1 user10"
-go 3; ok "job 2: go to page 3" "第3/3页" "user21 user25"
+page=$(curl -s $url); ok "first visit" "共25条 第1/3页" "user1 user10"
+go 3; ok "go to page 3" "第3/3页" "user21 user25"
 go ""; ok "an empty page number leaves page 3" "第3/3页" "user21 user25"
-page=$(curl -s ${url%/*}/About.aspx); ok "job 3: About inside the layout" ">Home</a>.*每页十个" ""
+page=$(curl -s ${url%/*}/About.aspx); ok "About inside the layout" ">Home</a>.*每页十个" ""
 echo "$pass passed, $fail failed"
 [ $fail = 0 ]
